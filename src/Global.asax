@@ -1,0 +1,1 @@
+<%@ Application Inherits="GridWithAjaxLoadingTest.MvcApplication" Language="C#" %>
