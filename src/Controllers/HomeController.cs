@@ -1,8 +1,9 @@
-namespace GridWithAjaxLoadingTest.Models
+namespace GridWithAjaxLoadingTest.Controllers
 {
     using System;
     using System.Collections.Generic;
     using System.Web.Mvc;
+    using GridWithAjaxLoadingTest.Models;
 
     public class HomeController : Controller
     {
